@@ -42,6 +42,15 @@ namespace Ohjelmat.Tests
             Nosta(kohde, tapahtuma, new KeyEventArgs(nappain));
         }
 
+        /// <summary>A left click on the list's entry, as the mouse gives it.</summary>
+        public static void NapsautaKohtaa(ListBox lista, int indeksi)
+        {
+            System.Drawing.Rectangle alue = lista.GetItemRectangle(indeksi);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, alue.X + 5, alue.Y + alue.Height / 2, 0);
+            Nosta(lista, "MouseDown", e);
+            Nosta(lista, "MouseUp", e);
+        }
+
         /// <summary>Lets the message loop run, so that timers tick and posted calls arrive.</summary>
         public static void Odota(int millisekunnit)
         {

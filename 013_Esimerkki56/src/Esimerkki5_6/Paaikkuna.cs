@@ -297,6 +297,7 @@ namespace Esimerkki5_6 {
             if (hakuTekstikentta.Text.Equals("")) {
                 hakuPalauteLipuke.ForeColor = Color.Red;
                 hakuPalauteLipuke.Text = "Hakusana puuttuu!";
+                return;
                        } else {
                 hakuPalauteLipuke.Text = hakuLaskuri + " osuma(a) haulle: "+ hakuTekstikentta.Text;
                  

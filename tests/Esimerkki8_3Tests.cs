@@ -1,0 +1,42 @@
+using System.Windows.Forms;
+using Esimerkki8_3;
+using Xunit;
+
+namespace Ohjelmat.Tests
+{
+    public class Esimerkki8_3Tests
+    {
+        [Fact]
+        public void AjastinAskeltaaPalkkiaJaKirjoittaaOtsikonKunnesSeLopetetaan()
+        {
+            using (Paaikkuna ikkuna = Lomake.Avaa(new Paaikkuna()))
+            {
+                ProgressBar palkki = Lomake.Osa<ProgressBar>(ikkuna, "edistysPalkki");
+                Label otsikko = Lomake.Osa<Label>(ikkuna, "otsikkoLipuke");
+                Button aloitus = Lomake.Osa<Button>(ikkuna, "aloitusPainike");
+
+                aloitus.PerformClick();
+                Assert.Equal("Lopeta", aloitus.Text);
+                Lomake.Odota(2500);
+                Assert.Equal("Tä", otsikko.Text);
+                Assert.Equal(8, palkki.Value);
+                Assert.Equal(8, Lomake.Osa<NumericUpDown>(ikkuna, "lukuValitsin").Value);
+
+                aloitus.PerformClick();
+                Assert.Equal("Aloita", aloitus.Text);
+                Lomake.Odota(1200);
+                Assert.Equal(8, palkki.Value);
+            }
+        }
+
+        [Fact]
+        public void ValitsinSiirtaaPalkkia()
+        {
+            using (Paaikkuna ikkuna = Lomake.Avaa(new Paaikkuna()))
+            {
+                Lomake.Osa<NumericUpDown>(ikkuna, "lukuValitsin").Value = 20;
+                Assert.Equal(20, Lomake.Osa<ProgressBar>(ikkuna, "edistysPalkki").Value);
+            }
+        }
+    }
+}
