@@ -48,6 +48,10 @@ namespace Tehtava5_1
             // TyontekijatListBox
             //
             this.tyontekijatListBox.FormattingEnabled = true;
+            this.tyontekijatListBox.Items.AddRange(new object[] {
+            "John",
+            "Alicia",
+            "Shiva"});
             this.tyontekijatListBox.Location = new System.Drawing.Point(19, 27);
             this.tyontekijatListBox.Name = "tyontekijatListBox";
             this.tyontekijatListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
