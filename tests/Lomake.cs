@@ -31,13 +31,13 @@ namespace Ohjelmat.Tests
         }
 
         /// <summary>Raises the event through the control's own On method, as a key or the mouse does.</summary>
-        public static void Nosta(Control kohde, string tapahtuma, EventArgs e)
+        public static void Nosta(object kohde, string tapahtuma, EventArgs e)
         {
             kohde.GetType().GetMethod("On" + tapahtuma, Jasenet, null, new[] { e.GetType() }, null)
                 .Invoke(kohde, new object[] { e });
         }
 
-        public static void Nappain(Control kohde, string tapahtuma, Keys nappain)
+        public static void Nappain(object kohde, string tapahtuma, Keys nappain)
         {
             Nosta(kohde, tapahtuma, new KeyEventArgs(nappain));
         }
