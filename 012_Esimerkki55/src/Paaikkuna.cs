@@ -36,7 +36,7 @@ namespace Esimerkki5_5
             talotListView.Columns.Add("Hinta", 100, HorizontalAlignment.Center);
 			
 			ImageList pienetKotikuvat = new ImageList();
-            string KuvaPolku =@"C:\Temp\Kirja\Kirja2010_OK\Esimerkit\Esimerkit_luku5\Esimerkki5_5\Resources\";
+            string KuvaPolku = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources/");
             pienetKotikuvat.Images.Add(Image.FromFile(KuvaPolku+"Pienikoti1.jpg"));
             pienetKotikuvat.Images.Add(Image.FromFile(KuvaPolku+"Pienikoti2.jpg"));
             pienetKotikuvat.Images.Add(Image.FromFile(KuvaPolku+"Pienikoti3.jpg"));

@@ -42,7 +42,7 @@ namespace Tehtava6_1
 			talotListView.Columns.Add("Hinta",    100, HorizontalAlignment.Center);
 
 			ImageList pienetKuvat = new ImageList();
-			string kuvapolku = @"C:\Temp\Kirja\Kirja2010_OK\Esimerkit\Esimerkit_luku6\Esimerkki6_1\Resources\";
+			string kuvapolku = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources/");
 
 			pienetKuvat.Images.Add(Image.FromFile(kuvapolku + "Pienikoti1.jpg"));
 			pienetKuvat.Images.Add(Image.FromFile(kuvapolku + "Pienikoti2.jpg"));
