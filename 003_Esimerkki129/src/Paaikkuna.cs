@@ -146,6 +146,7 @@ namespace Esimerkki_12_9
             System.Data.OleDb.OleDbDataAdapter adapteri = new System.Data.OleDb.OleDbDataAdapter();
             adapteri.SelectCommand = komento;
 
+            kauppaTietojoukko = new System.Data.DataSet();
             //Täyttää adapterin tietomäärän taulukkoyhteisöön
             adapteri.Fill(kauppaTietojoukko, "Tuotteet");
 
