@@ -34,5 +34,14 @@ namespace Ohjelmat.Tests
             }
             File.Delete(polku);
         }
+
+        [Fact]
+        public void LopetusSulkeeIkkunan()
+        {
+            PaaIkkuna ikkuna = Lomake.Avaa(new PaaIkkuna());
+            Lomake.Osa<Button>(ikkuna, "lopetusPainike").PerformClick();
+            Application.DoEvents();
+            Assert.True(ikkuna.IsDisposed);
+        }
     }
 }

@@ -49,12 +49,16 @@ namespace Ohjelmat.Tests
         }
 
         [Fact]
-        public void ValikkoAvaaIkkunatNumeroituinaLajeittain()
+        public void ValikkoAvaaIkkunatNumeroituinaLajeittainJaLopettaa()
         {
             Assert.Equal("Grafiikkaikkuna1", Avaa<GrafiikkaIkkuna>("grafiikkaalustaToolStripMenuItem").Text);
             Assert.Equal("Tekstinkäsittelyikkuna1", Avaa<TekstinkäsittelyIkkuna>("tekstinkäsittelyToolStripMenuItem").Text);
             Assert.Equal("Grafiikkaikkuna2", Avaa<GrafiikkaIkkuna>("grafiikkaalustaToolStripMenuItem").Text);
             Assert.Equal(3, paaikkuna.MdiChildren.Length);
+
+            Lomake.Osa<ToolStripMenuItem>(paaikkuna, "lopetaToolStripMenuItem").PerformClick();
+            Application.DoEvents();
+            Assert.True(paaikkuna.IsDisposed);
         }
 
         [Fact]
