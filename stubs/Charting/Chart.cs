@@ -15,19 +15,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public Chart()
         {
-            ChartAreas = new ChartAreaCollection(this);
-            Legends = new LegendCollection(this);
-            Series = new SeriesCollection(this);
-            Titles = new TitleCollection(this);
+            ChartAreas = new ChartNamedElementCollection<ChartArea>(this, nimi => new ChartArea { Name = nimi });
+            Legends = new ChartNamedElementCollection<Legend>(this, nimi => new Legend { Name = nimi });
+            Series = new ChartNamedElementCollection<Series>(this, nimi => new Series { Name = nimi });
+            Titles = new ChartNamedElementCollection<Title>(this, teksti => new Title { Text = teksti });
             BackColor = Color.White;
             DoubleBuffered = true;
             ResizeRedraw = true;
         }
 
-        public ChartAreaCollection ChartAreas { get; private set; }
-        public LegendCollection Legends { get; private set; }
-        public SeriesCollection Series { get; private set; }
-        public TitleCollection Titles { get; private set; }
+        public ChartNamedElementCollection<ChartArea> ChartAreas { get; private set; }
+        public ChartNamedElementCollection<Legend> Legends { get; private set; }
+        public ChartNamedElementCollection<Series> Series { get; private set; }
+        public ChartNamedElementCollection<Title> Titles { get; private set; }
         public ChartColorPalette Palette { get; set; }
 
         public void BeginInit()

@@ -10,14 +10,26 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string Name { get; set; }
     }
 
-    /// <summary>A change to the chart's own collections makes the chart paint itself again.</summary>
+    /// <summary>
+    /// The chart's own collections. Add(name) makes the element that the chart gives for a name (a
+    /// title takes it as its text); any change makes the chart paint itself again.
+    /// </summary>
     public class ChartNamedElementCollection<T> : Collection<T> where T : ChartNamedElement
     {
         private readonly Chart kaavio;
+        private readonly Func<string, T> luo;
 
-        internal ChartNamedElementCollection(Chart kaavio)
+        internal ChartNamedElementCollection(Chart kaavio, Func<string, T> luo)
         {
             this.kaavio = kaavio;
+            this.luo = luo;
+        }
+
+        public T Add(string name)
+        {
+            T osa = luo(name);
+            Add(osa);
+            return osa;
         }
 
         public int IndexOf(string name)
@@ -52,58 +64,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             base.ClearItems();
             kaavio.Invalidate();
-        }
-    }
-
-    public class ChartAreaCollection : ChartNamedElementCollection<ChartArea>
-    {
-        internal ChartAreaCollection(Chart kaavio) : base(kaavio)
-        {
-        }
-    }
-
-    public class LegendCollection : ChartNamedElementCollection<Legend>
-    {
-        internal LegendCollection(Chart kaavio) : base(kaavio)
-        {
-        }
-
-        public Legend Add(string name)
-        {
-            Legend selite = new Legend();
-            selite.Name = name;
-            Add(selite);
-            return selite;
-        }
-    }
-
-    public class SeriesCollection : ChartNamedElementCollection<Series>
-    {
-        internal SeriesCollection(Chart kaavio) : base(kaavio)
-        {
-        }
-
-        public Series Add(string name)
-        {
-            Series sarja = new Series();
-            sarja.Name = name;
-            Add(sarja);
-            return sarja;
-        }
-    }
-
-    public class TitleCollection : ChartNamedElementCollection<Title>
-    {
-        internal TitleCollection(Chart kaavio) : base(kaavio)
-        {
-        }
-
-        public Title Add(string text)
-        {
-            Title otsikko = new Title();
-            otsikko.Text = text;
-            Add(otsikko);
-            return otsikko;
         }
     }
 
