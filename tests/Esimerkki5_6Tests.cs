@@ -84,6 +84,9 @@ namespace Ohjelmat.Tests
             TreeNode kopioJuuri = Lomake.Osa<TreeView>(ikkuna, "kopioTreeView").Nodes[0];
             Assert.Equal(Color.Blue, kopioJuuri.Nodes[1].BackColor);
             Assert.NotEqual(Color.Blue, kopioJuuri.Nodes[0].BackColor);
+            // The search scrolls the copy tree to its hit and leaves the folder tree where it was.
+            Assert.Same(kopioJuuri.Nodes[1], kopioJuuri.TreeView.TopNode);
+            Assert.Same(hakemisto.Nodes[0], hakemisto.TopNode);
 
             Lomake.Osa<CheckBox>(ikkuna, "poistoValintaRuutu").Checked = true;
             Assert.Equal("Poista", hae.Text);

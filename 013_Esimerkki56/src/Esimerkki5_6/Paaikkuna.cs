@@ -164,8 +164,7 @@ namespace Esimerkki5_6 {
                 hakuLaskuri++;
                 solmu.BackColor = Color.Blue;
 
-                // TopNode is assigned a node of another tree.
-                hakemistoTreeView.TopNode = solmu;
+                kopioTreeView.TopNode = solmu;
                 loytyi = true;
 
 
@@ -193,7 +192,7 @@ namespace Esimerkki5_6 {
                 // Setting Checked here raises kopioTreeView's AfterCheck, whose handler does
                 // nothing.
                 solmu.Checked = true;
-                hakemistoTreeView.TopNode = solmu;
+                kopioTreeView.TopNode = solmu;
             }
             else {
                 solmu.Checked = false;

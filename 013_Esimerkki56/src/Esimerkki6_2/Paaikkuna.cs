@@ -166,7 +166,7 @@ namespace Esimerkki6_2
                 solmu.BackColor = Color.Blue;
                 // TopNode is set on every hit, so the view ends up scrolled to the last match
                 // found in depth-first order.
-                hakemistoTreeView.TopNode = solmu;
+                kopioTreeView.TopNode = solmu;
                 bb = true;
             }
 
@@ -186,7 +186,7 @@ namespace Esimerkki6_2
                 hakuLaskuri++;
                 solmu.BackColor = Color.Blue;
                 solmu.Checked = true;
-                hakemistoTreeView.TopNode = solmu;
+                kopioTreeView.TopNode = solmu;
             }
 
             foreach (TreeNode tn in solmu.Nodes)
