@@ -36,6 +36,19 @@ namespace Ohjelmat.Tests
             return Lomake.Osa<Bitmap>(ikkuna, "piirrustusAlue").GetPixel(x, y);
         }
 
+        /// <summary>The colour the panel shows at this point, read off the screen as the user sees it.</summary>
+        static int Naytolla(GrafiikkaIkkuna ikkuna, int x, int y)
+        {
+            Application.DoEvents();
+            Panel paneeli = Lomake.Osa<Panel>(ikkuna, "piirrustusPaneeli");
+            using (Bitmap kuva = new Bitmap(1, 1))
+            using (Graphics grafiikka = Graphics.FromImage(kuva))
+            {
+                grafiikka.CopyFromScreen(paneeli.PointToScreen(new Point(x, y)), Point.Empty, kuva.Size);
+                return kuva.GetPixel(0, 0).ToArgb();
+            }
+        }
+
         static void Hiiri(GrafiikkaIkkuna ikkuna, MouseButtons painike, int x, int y)
         {
             Lomake.Nosta(Lomake.Osa<Panel>(ikkuna, "piirrustusPaneeli"), "MouseMove", new MouseEventArgs(painike, 0, x, y, 0));
@@ -65,16 +78,17 @@ namespace Ohjelmat.Tests
         public void VasenPainikePiirtaaJaPyyhiPyyhkii()
         {
             GrafiikkaIkkuna ikkuna = Avaa<GrafiikkaIkkuna>("grafiikkaalustaToolStripMenuItem");
-            Color tausta = Piste(ikkuna, 11, 11);
+            // The window's menu strip lies over the top of the panel, so the stroke goes below it.
+            int tausta = Naytolla(ikkuna, 51, 101);
 
-            Hiiri(ikkuna, MouseButtons.None, 10, 10);
-            Assert.Equal(tausta, Piste(ikkuna, 11, 11));
+            Hiiri(ikkuna, MouseButtons.None, 50, 100);
+            Assert.Equal(tausta, Naytolla(ikkuna, 51, 101));
 
-            Hiiri(ikkuna, MouseButtons.Left, 10, 10);
-            Assert.Equal(Color.Black.ToArgb(), Piste(ikkuna, 11, 11).ToArgb());
+            Hiiri(ikkuna, MouseButtons.Left, 50, 100);
+            Assert.Equal(Color.Black.ToArgb(), Naytolla(ikkuna, 51, 101));
 
             Lomake.Osa<Button>(ikkuna, "pyyhiPainike").PerformClick();
-            Assert.Equal(tausta, Piste(ikkuna, 11, 11));
+            Assert.Equal(tausta, Naytolla(ikkuna, 51, 101));
         }
 
         [Fact]

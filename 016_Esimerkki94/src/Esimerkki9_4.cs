@@ -107,7 +107,7 @@ namespace Esimerkki9_4
         private void Grafiikka_Load(object sender, EventArgs e)
         {
             // Määritetään piirrustusalue paneelin mukaan
-            piirrustusAlue = new Bitmap(piirrustusPaneeli.Width, piirrustusPaneeli.Height, PixelFormat.Format24bppRgb);
+            piirrustusAlue = new Bitmap(piirrustusPaneeli.Width, piirrustusPaneeli.Height, PixelFormat.Format32bppRgb);
             // Pyyhitään paneeli
             PyyhiPiirrusus(piirrustusAlue);
         }
