@@ -100,6 +100,7 @@ namespace Ohjelmat.Tests
             Napsauta("poistoVälilehti", "pHakuPainike");
             Assert.Equal("Maito", Kentta("pNimiTekstikenttä").Text);
             Assert.Equal(new[] { "1 rivi poistettiin." }, Napsauta("poistoVälilehti", "poistoPainike"));
+            Assert.Equal(new[] { "Anna kaikki tiedot!" }, Napsauta("poistoVälilehti", "poistoPainike"));
 
             Assert.Equal(new[] { "1003 ei löydy!" }, Napsauta("poistoVälilehti", "pHakuPainike"));
             Assert.DoesNotContain("1003 Maito", Selaa());

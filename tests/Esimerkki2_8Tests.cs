@@ -25,6 +25,11 @@ namespace Ohjelmat.Tests
                 Assert.NotNull(vihrea);
                 Assert.Equal(Color.Green, vihrea.BackColor);
 
+                // The selection moves away and back to the ticked entry, as the arrow keys move it.
+                ikkunat.SelectedIndex = 0;
+                ikkunat.SelectedIndex = 1;
+                Assert.Equal(1, Application.OpenForms.OfType<Form>().Count(f => f.Text == "Vihreä ikkuna" && f.Visible));
+
                 Lomake.NapsautaKohtaa(ikkunat, 1);
                 Assert.Null(AvoinIkkuna("Vihreä ikkuna"));
             }

@@ -97,7 +97,7 @@ namespace Esimerkki8_1
             this.paivamaaraValistin.CalendarForeColor = System.Drawing.Color.Yellow;
             this.paivamaaraValistin.CalendarMonthBackground = System.Drawing.SystemColors.MenuHighlight;
             this.paivamaaraValistin.CalendarTitleBackColor = System.Drawing.SystemColors.Highlight;
-            this.paivamaaraValistin.CustomFormat = "dd.MMMM.yy   hh:mm:ss";
+            this.paivamaaraValistin.CustomFormat = "dd.MMMM.yy   HH:mm:ss";
             this.paivamaaraValistin.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.paivamaaraValistin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.paivamaaraValistin.ImeMode = System.Windows.Forms.ImeMode.NoControl;

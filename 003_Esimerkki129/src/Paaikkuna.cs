@@ -54,7 +54,6 @@ namespace Esimerkki_12_9
             {
                 //Määritellään yhteystiedot
                 yhteysTeksti = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
-                    "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
                     "C:\\Esimerkit\\Esimerkit_luku12\\Kauppa.mdb;" +
                     "Persist Security Info=False";
 
@@ -117,6 +116,7 @@ namespace Esimerkki_12_9
 
                     //Päivitetään taulukko tietokantaan
                     määrä = adapteri.Update(kauppaDataSet.Tuotteet);
+                    yhteys.Close();
 
                     //Ilmoitetaan päivityksestä
                     MessageBox.Show(this, määrä + " rivi lisättiin.",
@@ -334,10 +334,6 @@ namespace Esimerkki_12_9
                 komento.CommandText = "DELETE FROM Tuotteet " +
                     "where ID like @id";
                 komento.Parameters.AddWithValue("@id", pIDTekstikenttä.Text);
-                
-                // The connection is opened before Update. Update leaves an already open connection
-                // open, which is why it is closed at the end.
-                oleDbYhteys.Open();
 
                 //Määritellään parametrit ja arvot
                 object[] paramters = { pIDTekstikenttä.Text, pNimiTekstikenttä.Text, pYHTekstikenttä.Text };
@@ -360,15 +356,30 @@ namespace Esimerkki_12_9
                 // call above sets on the loaded row.
                 adapteri.DeleteCommand = komento;
 
+                // The connection is opened just before Update. Update leaves an already open
+                // connection open, which is why it is closed afterwards, also when Update throws.
+                oleDbYhteys.Open();
+
                 //Poistetaan rivi ja päivitetään
-                int rivityksiä = adapteri.Update(kauppaDataSet.Tuotteet);
+                int rivityksiä;
+                try
+                {
+                    rivityksiä = adapteri.Update(kauppaDataSet.Tuotteet);
+                }
+                finally
+                {
+                    oleDbYhteys.Close();
+                }
                 adapteri.AcceptChangesDuringUpdate = true;
+
+                // The deleted product's fields are cleared, so that it cannot be deleted again
+                // without a new lookup.
+                pNimiTekstikenttä.Text = "";
+                pYHTekstikenttä.Text = "";
 
                 //Ilmoitetaan päivityksestä
                 MessageBox.Show(this, rivityksiä + " rivi poistettiin.",
                     "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-                oleDbYhteys.Close();
             }
         }    
     }

@@ -26,6 +26,20 @@ namespace Esimerkki12_7
                 return;                     // päätetään metodi.
             }
  
+            // The "000" mask allows at most three digits, so the value is at most 999 and always
+            // fits in Int16.
+            alkuArvo=Int16.Parse(alkuarvoTekstikenttä.Text);       // Muutetaan tekstikenttien
+                        // sisältö (tekstiä) lukuarvoiksi.
+            loppuArvo=Int16.Parse(loppuarvoTekstikenttä.Text);
+
+            // The range is checked before the old series is removed, so a refused range keeps the
+            // curve already drawn.
+            if(alkuArvo > loppuArvo) {      // Ei ole järkeä piirtää x:n arvoja päinvastaisessa järjestyksessä
+
+                MessageBox.Show(alkuArvo + " > " + loppuArvo + "!", "Virhe");
+                return;         // Metodin päättäminen
+            }
+
             valittuFunktio = funktioPudotusvalikko.SelectedItem.ToString();     // "pudotusvalikko"ssa 
                 // valitun funktion nimi
             indeksi = diagrammi.Series.IndexOf(valittuFunktio);                 // kyseisen 
@@ -38,18 +52,6 @@ namespace Esimerkki12_7
             series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
                      // Valitun funktion graafinen tyyli: viiva.
             series.BorderWidth=5;         // Uuden funktion piirtolinjan paksuus on 5 pistettä.
-
-            // The "000" mask allows at most three digits, so the value is at most 999 and always
-            // fits in Int16.
-            alkuArvo=Int16.Parse(alkuarvoTekstikenttä.Text);       // Muutetaan tekstikenttien
-                        // sisältö (tekstiä) lukuarvoiksi.
-            loppuArvo=Int16.Parse(loppuarvoTekstikenttä.Text);
-
-            if(alkuArvo > loppuArvo) {      // Ei ole järkeä piirtää x:n arvoja päinvastaisessa järjestyksessä
-
-                MessageBox.Show(alkuArvo + " > " + loppuArvo + "!", "Virhe");
-                return;         // Metodin päättäminen
-            }
             diagrammi.Titles.Clear();           // Tyhjentämällä poistetaan kuvaajan otsikko, jos se
                                                 // oli olemassa.
             diagrammi.Titles.Add("f(x), x=["+ alkuArvo + " , " + loppuArvo + "]"); // Kuvaajan otsikko.

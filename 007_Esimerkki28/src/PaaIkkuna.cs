@@ -30,8 +30,9 @@ namespace Esimerkki2_8
             {
                 case "Punainen ikkuna":
                     // Index 0 must match where "Punainen ikkuna" sits in the designer's item list;
-                    // green is 1 and blue is 2.
-                    if (ikkunatCheckedListBox.GetItemCheckState(0).Equals(CheckState.Checked))
+                    // green is 1 and blue is 2. A ticked entry selected again keeps the window it
+                    // already has.
+                    if (ikkunatCheckedListBox.GetItemCheckState(0).Equals(CheckState.Checked) && (punainenIkkuna == null || punainenIkkuna.IsDisposed))
                     {
                         punainenIkkuna = new Form();
                         punainenIkkuna.Text = "Punainen ikkuna";
@@ -55,7 +56,7 @@ namespace Esimerkki2_8
                     } break;
 
                 case "Vihreä ikkuna":
-                    if (ikkunatCheckedListBox.GetItemCheckState(1).Equals(CheckState.Checked))
+                    if (ikkunatCheckedListBox.GetItemCheckState(1).Equals(CheckState.Checked) && (vihreaIkkuna == null || vihreaIkkuna.IsDisposed))
                     {
                         vihreaIkkuna = new Form();
                         vihreaIkkuna.Text = "Vihreä ikkuna";
@@ -73,7 +74,7 @@ namespace Esimerkki2_8
                     break;
 
                 case "Sininen ikkuna":
-                    if (ikkunatCheckedListBox.GetItemCheckState(2).Equals(CheckState.Checked))
+                    if (ikkunatCheckedListBox.GetItemCheckState(2).Equals(CheckState.Checked) && (sininenIkkuna == null || sininenIkkuna.IsDisposed))
                     {
                         sininenIkkuna = new Form();
                         sininenIkkuna.Text = "Sininen ikkuna";

@@ -182,6 +182,7 @@ namespace Esimerkki5_3
 				if (sanaKirja.Merkitys(sanaTekstikentta.Text) == null)
 				{
 					sanaKirja.lisaaSanapari(sanaTekstikentta.Text, merkitysTekstikentta.Text); // Sanapari lisätään
+					infoPainike.Text = ""; // Aiempi ilmoitus poistuu
 				}
 				else
 				{
@@ -192,7 +193,7 @@ namespace Esimerkki5_3
 			// Sanat builds a new array on each call, so assigning it again rebinds the list to
 			// include the new word.
 			sanatPudotusvalikko.DataSource = sanaKirja.Sanat; // Sanakirja (pudotusvalikko) päivittyy, sanapari on siellä heti
-			sanatPudotusvalikko.SelectedText = sanaTekstikentta.Text; // Valikon valinnaksi asetetaan lisätty sana
+			sanatPudotusvalikko.Text = sanaTekstikentta.Text; // Valikon valinnaksi asetetaan lisätty sana
 			sanaEnglanniksiTekstikentta.Text = sanaKirja.Merkitys(sanaTekstikentta.Text); // Lisätyn sanan käännös näytetään
 		}
 
