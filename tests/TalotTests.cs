@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,14 +15,16 @@ namespace Ohjelmat.Tests
             return talot.Items.Cast<ListViewItem>().Select(t => t.Text).ToArray();
         }
 
-        /// <summary>The first header click reverses the order, the next sorts by that column as text.</summary>
-        static void SarakeKaantaaJaSittenLajittelee(ListView talot)
+        /// <summary>
+        /// Header clicks sort by the clicked column as numbers, first descending, then ascending.
+        /// </summary>
+        static void SarakeLajitteleeLaskevastiJaSittenNousevasti(ListView talot)
         {
             Assert.Equal(new[] { "Rantatie 2", "Aurinkotie 6", "Kuutamotie 10" }, Osoitteet(talot));
             Lomake.Nosta(talot, "ColumnClick", new ColumnClickEventArgs(1));
-            Assert.Equal(new[] { "Kuutamotie 10", "Aurinkotie 6", "Rantatie 2" }, Osoitteet(talot));
+            Assert.Equal(new[] { "Kuutamotie 10", "Rantatie 2", "Aurinkotie 6" }, Osoitteet(talot));
             Lomake.Nosta(talot, "ColumnClick", new ColumnClickEventArgs(1));
-            Assert.Equal(new[] { "Rantatie 2", "Kuutamotie 10", "Aurinkotie 6" }, Osoitteet(talot));
+            Assert.Equal(new[] { "Aurinkotie 6", "Rantatie 2", "Kuutamotie 10" }, Osoitteet(talot));
         }
 
         [Fact]
@@ -61,6 +65,19 @@ namespace Ohjelmat.Tests
                 talot.Items[0].Checked = false;
                 talot.Items[1].Checked = false;
                 Assert.Equal("0", hinta.Text);
+
+                // On a Finnish machine the comma is the decimal mark.
+                CultureInfo kulttuuri = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("fi-FI");
+                try
+                {
+                    talot.Items[2].Checked = true;
+                    Assert.Equal("400000", hinta.Text);
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = kulttuuri;
+                }
             }
         }
 
@@ -68,7 +85,7 @@ namespace Ohjelmat.Tests
         public void Esimerkki5_5LajitteleeSarakkeenMukaan()
         {
             using (Form ikkuna = Lomake.Avaa(new Esimerkki5_5.Paaikkuna()))
-                SarakeKaantaaJaSittenLajittelee(Lomake.Osa<ListView>(ikkuna, "talotListView"));
+                SarakeLajitteleeLaskevastiJaSittenNousevasti(Lomake.Osa<ListView>(ikkuna, "talotListView"));
         }
 
         [Fact]
@@ -97,7 +114,7 @@ namespace Ohjelmat.Tests
         public void Tehtava6_1LajitteleeSarakkeenMukaan()
         {
             using (Form ikkuna = Lomake.Avaa(new Tehtava6_1.Paaikkuna()))
-                SarakeKaantaaJaSittenLajittelee(Lomake.Osa<ListView>(ikkuna, "talotListView"));
+                SarakeLajitteleeLaskevastiJaSittenNousevasti(Lomake.Osa<ListView>(ikkuna, "talotListView"));
         }
     }
 }

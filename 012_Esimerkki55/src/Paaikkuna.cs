@@ -7,8 +7,8 @@ namespace Esimerkki5_5
     public partial class Paaikkuna : Form
     {
         /// <summary>
-        /// Starts true so that the first header click flips it to false and reverses the current
-        /// order; clicks then alternate between sorting and reversing.
+        /// Starts true so that the first header click flips it to false and sorts in descending
+        /// order; clicks then alternate between ascending and descending.
         /// </summary>
         private bool nousevaLajittelu = true;
 
@@ -75,7 +75,8 @@ namespace Esimerkki5_5
             foreach (Talo valittuTalo in talotListView.CheckedItems) {
                 if (valittuTalo.Checked) {
                     valitutTalotTekstikentta.Text+= valittuTalo.ToString() + Environment.NewLine;
-                    hintaYht+=Convert.ToDouble(valittuTalo.Hinta);
+                    // The prices are written with a decimal point, whatever the user's culture.
+                    hintaYht+=Convert.ToDouble(valittuTalo.Hinta, System.Globalization.CultureInfo.InvariantCulture);
                     valitutTalotHintaLipuke.Text = hintaYht+"";
                 }
             }
@@ -93,10 +94,9 @@ namespace Esimerkki5_5
             Talo.lajitteluKriteeri = sortCriteria;
 
             // Array.Sort uses each item's IComparable, so every item must be a Talo. The
-            // descending branch only reverses the current order and does not read the clicked
-            // column.
-            if (nousevaLajittelu == true) Array.Sort(itemArray);
-            else Array.Reverse(itemArray);
+            // descending branch sorts by the clicked column and then reverses.
+            Array.Sort(itemArray);
+            if (nousevaLajittelu == false) Array.Reverse(itemArray);
             // Items are cleared and re-added in the new order.
             talotListView.Items.Clear();
             foreach (ListViewItem item in itemArray)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Esimerkki5_5
@@ -35,8 +36,8 @@ namespace Esimerkki5_5
 		}
 
 		/// <summary>
-		/// Compares only the stored strings, so the order is textual, not numeric. For example,
-		/// "186.5" sorts before "96.5" because '1' comes before '9'.
+		/// The address is compared as text, the area and the price as numbers, so "96.5" sorts
+		/// before "186.5".
 		/// </summary>
 		public int CompareTo (object vertailuOlio) {
 			int comparison = 0;
@@ -59,15 +60,19 @@ namespace Esimerkki5_5
 
         private int VertaileHinta(object vertailuOlio) {
 			Talo vertailu = (Talo) vertailuOlio;
-			if (hinta.CompareTo(vertailu.hinta) < 0) return -1;
-			else if (hinta.CompareTo(vertailu.hinta) > 0) return 1;
+			double omaHinta = Convert.ToDouble(hinta, CultureInfo.InvariantCulture);
+			double vertailuHinta = Convert.ToDouble(vertailu.hinta, CultureInfo.InvariantCulture);
+			if (omaHinta < vertailuHinta) return -1;
+			else if (omaHinta > vertailuHinta) return 1;
 			else return 0;
 		}
 		
         private int VertailePintaAla(object vertailuOlio) {
 			Talo vertailu = (Talo) vertailuOlio;
-			if (pinta_ala.CompareTo(vertailu.pinta_ala) < 0) return -1;
-			else if (pinta_ala.CompareTo(vertailu.pinta_ala) > 0) return 1;
+			double omaPintaAla = Convert.ToDouble(pinta_ala, CultureInfo.InvariantCulture);
+			double vertailuPintaAla = Convert.ToDouble(vertailu.pinta_ala, CultureInfo.InvariantCulture);
+			if (omaPintaAla < vertailuPintaAla) return -1;
+			else if (omaPintaAla > vertailuPintaAla) return 1;
 			else return 0;
 		}
 

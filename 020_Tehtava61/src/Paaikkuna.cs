@@ -80,11 +80,11 @@ namespace Tehtava6_1
 			string lajitteluKriteeri = talotListView.Columns[e.Column].Text;
 			Talo.lajitteluKriteeri = lajitteluKriteeri;
 			
-			// The flag is flipped first, so the first click takes this path. Ascending order uses
-			// Talo.CompareTo, which needs every item to be a Talo; descending reverses whatever
-			// order the list currently has.
-			if(nousevaLajittelu) Array.Sort(alkioTaulukko);
-			else Array.Reverse(alkioTaulukko);
+			// The flag is flipped first, so the first click sorts in descending order. Sorting uses
+			// Talo.CompareTo, which needs every item to be a Talo; descending reverses the sorted
+			// order.
+			Array.Sort(alkioTaulukko);
+			if(!nousevaLajittelu) Array.Reverse(alkioTaulukko);
 
 			talotListView.Items.Clear();
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Tehtava6_1
@@ -49,7 +50,8 @@ namespace Tehtava6_1
 		{
 			int tulos = 0;
 
-			// A key other than the address or area names falls through to price.
+			// A key other than the address or area names falls through to price. The address is
+			// compared as text, the area and the price as numbers.
 			if(lajitteluKriteeri.Equals("Osoite"))
 				tulos = VertaileOsoite(vertailuOlio);
 			else if(lajitteluKriteeri.Equals("Pinta-ala"))
@@ -78,10 +80,12 @@ namespace Tehtava6_1
 		private int VertaileHinta(Object vertailuOlio)
 		{
 			Talo taloVertailu = (Talo)vertailuOlio;
+			double omaHinta = Convert.ToDouble(hinta, CultureInfo.InvariantCulture);
+			double vertailuHinta = Convert.ToDouble(taloVertailu.hinta, CultureInfo.InvariantCulture);
 
-			if(hinta.CompareTo(taloVertailu.hinta) < 0)
+			if(omaHinta < vertailuHinta)
 				return -1;
-			if(hinta.CompareTo(taloVertailu.hinta) > 0)
+			if(omaHinta > vertailuHinta)
 				return 1;
 			return 0;
 		}
@@ -89,10 +93,12 @@ namespace Tehtava6_1
 		private int VertailePintaAla(Object vertailuOlio)
 		{
 			Talo taloVertailu = (Talo)vertailuOlio;
+			double omaPintaAla = Convert.ToDouble(pintaAla, CultureInfo.InvariantCulture);
+			double vertailuPintaAla = Convert.ToDouble(taloVertailu.pintaAla, CultureInfo.InvariantCulture);
 
-			if(pintaAla.CompareTo(taloVertailu.pintaAla) < 0)
+			if(omaPintaAla < vertailuPintaAla)
 				return -1;
-			if(pintaAla.CompareTo(taloVertailu.pintaAla) > 0)
+			if(omaPintaAla > vertailuPintaAla)
 				return 1;
 			return 0;
 		}
