@@ -39,9 +39,13 @@ namespace Ohjelmat.Tests
         public void OsoiteAvataanEtuliitteenKanssaJaListataanKerran()
         {
             Assert.Equal(new[] { "http://www.suomi.fi/" }, Suosikit());
+            int latauksia = 0;
+            Selain.DocumentCompleted += delegate { latauksia++; };
 
             Enter("suosikkiLista", "www.example.com");
             Assert.Equal("http://www.example.com/", Selain.Url.ToString());
+            Suosikit();
+            Assert.Equal(1, latauksia);
             Enter("suosikkiLista", "www.example.com");
             Assert.Equal(new[] { "http://www.suomi.fi/", "http://www.example.com/" }, Suosikit());
         }

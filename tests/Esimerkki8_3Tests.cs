@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Esimerkki8_3;
 using Xunit;
@@ -34,8 +35,21 @@ namespace Ohjelmat.Tests
         {
             using (Paaikkuna ikkuna = Lomake.Avaa(new Paaikkuna()))
             {
-                Lomake.Osa<NumericUpDown>(ikkuna, "lukuValitsin").Value = 20;
-                Assert.Equal(20, Lomake.Osa<ProgressBar>(ikkuna, "edistysPalkki").Value);
+                NumericUpDown valitsin = Lomake.Osa<NumericUpDown>(ikkuna, "lukuValitsin");
+                ProgressBar palkki = Lomake.Osa<ProgressBar>(ikkuna, "edistysPalkki");
+                valitsin.Value = 20;
+                Assert.Equal(20, palkki.Value);
+
+                // Lowered after three letters, the bar needs more steps than the title has letters
+                // left; the timer goes on ticking into a new round.
+                Timer ajastin = Lomake.Osa<Timer>(ikkuna, "ajastin");
+                for (int i = 0; i < 3; i++)
+                    Lomake.Nosta(ajastin, "Tick", EventArgs.Empty);
+                valitsin.Value = 0;
+                for (int i = 0; i < 19; i++)
+                    Lomake.Nosta(ajastin, "Tick", EventArgs.Empty);
+                Assert.Equal("", Lomake.Osa<Label>(ikkuna, "otsikkoLipuke").Text);
+                Assert.Equal(0, palkki.Value);
             }
         }
     }

@@ -23,10 +23,10 @@ namespace Ohjelmat.Tests
                 Assert.Equal(new object[] { "Ann,5,2000" }, tyontekijat.Items.Cast<object>());
                 Assert.Equal("Ann 5 2000 ", palaute.Text);
 
-                // Parsing throws on text without two commas, after the text is listed.
+                // Text without two commas is refused and not listed.
                 kentta.Text = "Bob";
-                Assert.Throws<IndexOutOfRangeException>(() => lisaa.PerformClick());
-                Assert.Equal(new object[] { "Ann,5,2000", "Bob" }, tyontekijat.Items.Cast<object>());
+                Assert.Equal(new[] { "Anna nimi, id ja palkka pilkuilla erotettuina!" }, Lomake.Ilmoitukset(() => lisaa.PerformClick()));
+                Assert.Equal(new object[] { "Ann,5,2000" }, tyontekijat.Items.Cast<object>());
                 Assert.Equal("Ann 5 2000 ", palaute.Text);
             }
         }

@@ -35,6 +35,7 @@ namespace Ohjelmat.Tests
 
                 Lomake.NapsautaKohtaa(valitut, 2);
                 Assert.Equal(new[] { john, shiva, alicia }, valitut.Items.Cast<object>());
+                Assert.Equal(new[] { shiva }, valitut.CheckedItems.Cast<object>());
 
                 Lomake.NapsautaKohtaa(valitut, 0);
                 Assert.Equal(new[] { john, shiva, alicia }, valitut.Items.Cast<object>());

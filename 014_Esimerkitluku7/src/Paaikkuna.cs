@@ -62,7 +62,11 @@ namespace Esimerkit_luku7
             if (suosikkiLista.Items.IndexOf(webSelain.Document.Url.ToString()) == -1)
             {
                 suosikkiLista.Items.Add(webSelain.Document.Url.ToString());
+                // Setting the text selects the new item; the page is already open, so the selection
+                // must not open it again.
+                suosikkiLista.SelectedIndexChanged -= suosikkiLista_SelectedIndexChanged;
                 suosikkiLista.Text = webSelain.Document.Url.ToString();
+                suosikkiLista.SelectedIndexChanged += suosikkiLista_SelectedIndexChanged;
             }
         }
 

@@ -125,9 +125,10 @@ public class Paaikkuna : System.Windows.Forms.Form
         private char[] otsikkoKirjaimet;
         private void ajastin_Tick(object sender, System.EventArgs e)
         {
-            // A full bar starts a new round. This resets the letter index before it can go past
-            // the end of the character array.
-            if (this.edistysPalkki.Value >= this.edistysPalkki.Maximum) {
+            // A full bar or a fully spelled title starts a new round. This resets the letter index
+            // before it can go past the end of the character array, also when the picker has moved
+            // the bar back.
+            if (this.edistysPalkki.Value >= this.edistysPalkki.Maximum || this.laskuri >= this.otsikonKoko) {
                 this.edistysPalkki.Value = this.edistysPalkki.Minimum;
                 this.laskuri = 0;
                 this.otsikkoLipuke.Text = "";

@@ -89,7 +89,9 @@ namespace Esimerkki9_4
             grafiikka = Graphics.FromImage(piirrustusAlue);
             // Each MouseMove event stamps one 4×4 dot at the cursor, so a stroke is only as dense
             // as the move events that arrive.
-            grafiikka.FillEllipse(new SolidBrush(piirrustusVäri), e.X, e.Y, 4, 4);
+            SolidBrush sivellin = new SolidBrush(piirrustusVäri);
+            grafiikka.FillEllipse(sivellin, e.X, e.Y, 4, 4);
+            sivellin.Dispose();
             grafiikka.Dispose();
         }
 
@@ -99,8 +101,9 @@ namespace Esimerkki9_4
             grafiikka = Graphics.FromImage(piirrustusAlue);
             // Clearing to the panel's own BackColor makes the wiped bitmap match the empty panel.
             grafiikka.Clear(SystemColors.GradientActiveCaption);
+            grafiikka.Dispose();
             grafiikka = piirrustusPaneeli.CreateGraphics();
-            grafiikka.DrawImage(piirrustusAlue, piirrustusPaneeli.Left, piirrustusPaneeli.Top);
+            grafiikka.DrawImage(piirrustusAlue, 0, 0);
             grafiikka.Dispose();
         }
 
@@ -128,7 +131,8 @@ namespace Esimerkki9_4
             {
                 alustaVapaaPiirrustus(e, piirrustusAlue);
                 Graphics piirrustusPaneeli = this.piirrustusPaneeli.CreateGraphics();
-                piirrustusPaneeli.DrawImage(piirrustusAlue, this.piirrustusPaneeli.Left, this.piirrustusPaneeli.Top);
+                piirrustusPaneeli.DrawImage(piirrustusAlue, 0, 0);
+                piirrustusPaneeli.Dispose();
             }
         }
 
@@ -143,8 +147,8 @@ namespace Esimerkki9_4
         /// </summary>
         private void piirrustusPaneeli_Paint(object sender, PaintEventArgs e)
         {
-            Graphics piirrustusPaneeli = this.piirrustusPaneeli.CreateGraphics();
-            piirrustusPaneeli.DrawImage(piirrustusAlue, this.piirrustusPaneeli.Left, this.piirrustusPaneeli.Top);
+            Graphics piirrustusPaneeli = e.Graphics;
+            piirrustusPaneeli.DrawImage(piirrustusAlue, 0, 0);
         }
 
         private void avaaTekstikenttä_KeyPress(object sender, KeyPressEventArgs e)
@@ -199,18 +203,21 @@ namespace Esimerkki9_4
                     {
                         using (Image kuva = Image.FromFile(avaaTekstikenttä.Text))
                         {
+                            piirrustusAlue.Dispose();
                             // Copying into a new Bitmap lets the using block dispose the loaded
                             // image. Image.FromFile keeps its file locked while the image lives,
                             // and the copy does not, so the same path can later be saved over.
                             piirrustusAlue = new Bitmap(kuva);
                         }
                         grafiikka = piirrustusPaneeli.CreateGraphics();
-                        grafiikka.DrawImage(piirrustusAlue, piirrustusPaneeli.Left, piirrustusPaneeli.Top);
+                        grafiikka.DrawImage(piirrustusAlue, 0, 0);
+                        grafiikka.Dispose();
                     }
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Hakemistopolkua ei löydy", "Virhe");
+                    // Only a missing file or folder is a wrong path; any other error is shown as is.
+                    MessageBox.Show(ex is FileNotFoundException || ex is DirectoryNotFoundException ? "Hakemistopolkua ei löydy" : ex.Message, "Virhe");
                 }
             }
         }
@@ -239,7 +246,8 @@ namespace Esimerkki9_4
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Hakemistopolkua ei löydy", "Virhe");
+                    // Only a missing file or folder is a wrong path; any other error is shown as is.
+                    MessageBox.Show(ex is FileNotFoundException || ex is DirectoryNotFoundException ? "Hakemistopolkua ei löydy" : ex.Message, "Virhe");
                 }
             }
         }

@@ -28,23 +28,32 @@ namespace Tehtava5_2
         private void lisaysPainike_Click(object sender, EventArgs e)
         {
             
-            // The raw text is listed before parsing, so it stays even if parsing below throws.
+            char[] erotinmerkki = new char[] {','};
+            String[] v = nimiTekstikentta.Text.Split(erotinmerkki);
+
+            // Text with fewer than two commas, an id or salary that is not a number, or an id
+            // outside Int16, -32768 to 32767, is refused; the text is listed only after it is read.
+            Tyontekija btk;
+            try
+            {
+                btk = new Tyontekija(v[0], Convert.ToInt16(v[1]), Convert.ToDouble(v[2]));
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Anna nimi, id ja palkka pilkuilla erotettuina!", "Virhe");
+                return;
+            }
+
             if (!tyontekijatListBox.Items.Contains(nimiTekstikentta.Text))
                     {
                         tyontekijatListBox.Items.Add(nimiTekstikentta.Text);
                     }
 
 
-            char[] erotinmerkki = new char[] {','};
-            String[] v = nimiTekstikentta.Text.Split(erotinmerkki);
-
-            // Fewer than two commas throws; the number must fit Int16, -32768 to 32767.
-            Tyontekija btk = new Tyontekija(v[0], Convert.ToInt16(v[1]), Convert.ToDouble(v[2]));
-
-
+            // The echo shows the parts of this entry: "Ann,5,2000" gives "Ann 5 2000 ".
+            palauteLipuke.Text = "";
             foreach (String s in v)
             {
-                // The echo accumulates across clicks: "Ann,5,2000" appends "Ann 5 2000 ".
                 palauteLipuke.Text += s + " ";
             }
         }

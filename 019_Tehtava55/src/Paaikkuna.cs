@@ -34,13 +34,22 @@ namespace Tehtava5_5
         private void lisaysPainike_Click(object sender, EventArgs e)
         {
             char[] erotinmerkit = {','};
-            // Input needs at least three comma-separated fields or the indexing below throws;
-            // extra fields are ignored. A comma cannot serve as the salary's decimal mark because
-            // it splits fields.
+            // Input needs at least three comma-separated fields; extra fields are ignored. A comma
+            // cannot serve as the salary's decimal mark because it splits fields.
             string[] jakaja = nimiTekstikentta.Text.Split(erotinmerkit);
 
-            // Convert.ToInt16 limits the id to -32768..32767 and throws on non-numeric text.
-            Tyontekija uusiHenkilo = new Tyontekija(jakaja[0], Convert.ToInt16(jakaja[1]), Convert.ToDouble(jakaja[2]));
+            // Convert.ToInt16 limits the id to -32768..32767. Too few fields, or an id or salary
+            // that is not a number, is refused.
+            Tyontekija uusiHenkilo;
+            try
+            {
+                uusiHenkilo = new Tyontekija(jakaja[0], Convert.ToInt16(jakaja[1]), Convert.ToDouble(jakaja[2]));
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Anna nimi, id ja palkka pilkuilla erotettuina!", "Virhe");
+                return;
+            }
 
             tyontekijatListBox.Items.Add(uusiHenkilo);
 
@@ -53,8 +62,15 @@ namespace Tehtava5_5
             if (e.CurrentValue.Equals(CheckState.Unchecked) && e.Index!=0)
             {
                 Object mementoOlio = valitutTyontekijatCheckedListBox.Items[e.Index - 1];
+                CheckState mementoTila = valitutTyontekijatCheckedListBox.GetItemCheckState(e.Index - 1);
                 valitutTyontekijatCheckedListBox.Items[e.Index - 1] = valitutTyontekijatCheckedListBox.Items[e.Index];
                 valitutTyontekijatCheckedListBox.Items[e.Index] = mementoOlio;
+                // The moved item is checked in its new place without moving it again, and the
+                // new value, which lands on e.Index, keeps the neighbour's own state.
+                valitutTyontekijatCheckedListBox.ItemCheck -= checkedListBox1_ItemCheck;
+                valitutTyontekijatCheckedListBox.SetItemCheckState(e.Index - 1, CheckState.Checked);
+                valitutTyontekijatCheckedListBox.ItemCheck += checkedListBox1_ItemCheck;
+                e.NewValue = mementoTila;
             }
         }
 
