@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 
@@ -20,8 +21,8 @@ namespace Esimerkki5_6 {
          */
         private void TulostaHakemistonSisalto(TreeNode solmu, String polku) {
             // Files are listed before subfolders, and every node's text is the full path returned
-            // by Directory, not just the name. An unreadable folder throws here and ends the whole
-            // walk.
+            // by Directory, not just the name. An unreadable subfolder stays in the tree with
+            // nothing under it, and the walk goes on.
             String[] tiedostot = Directory.GetFiles(polku);
  
             foreach (String tiedosto in tiedostot) {
@@ -33,7 +34,10 @@ namespace Esimerkki5_6 {
             foreach (String hakemisto in hakemistot) {
                 TreeNode hakemistoSolmu = new TreeNode(hakemisto);
                 solmu.Nodes.Add(hakemistoSolmu);
-                TulostaHakemistonSisalto(hakemistoSolmu, hakemisto);
+                try {
+                    TulostaHakemistonSisalto(hakemistoSolmu, hakemisto);
+                } catch (UnauthorizedAccessException) {
+                }
             }
         }
 
@@ -56,8 +60,8 @@ namespace Esimerkki5_6 {
 
         private void button1_Click(object sender, EventArgs e) {
 
-            // Nodes[2] requires at least three top-level nodes in hakemistoTreeView.
-            this.Text = hakemistoTreeView.Nodes[2].FullPath;
+            // The listed folder is the only top-level node in hakemistoTreeView.
+            this.Text = hakemistoTreeView.Nodes[0].FullPath;
             this.Text += hakemistoTreeView.Tag;
 
         }
@@ -119,7 +123,8 @@ namespace Esimerkki5_6 {
                 // The clone carries the whole subtree, so the node shown in hakemistoTreeView
                 // stays where it is while the copy goes under the "\" root.
                 tn = (TreeNode)e.Node.Clone();
-                if (!kopioTreeView.Nodes[0].Nodes.Contains(tn))
+                // A node whose path is already copied is not copied again.
+                if (!kopioTreeView.Nodes[0].Nodes.Cast<TreeNode>().Any(kopio => kopio.Text == tn.Text))
                     kopioTreeView.Nodes[0].Nodes.Add(tn);
                 kopioTreeView.ExpandAll();
                 // valintaLaskuri counts check events, not distinct nodes, so ticking the same node
@@ -132,11 +137,11 @@ namespace Esimerkki5_6 {
 
         private void TulostaSolmu(TreeNode solmu, TreeNode alisolmu) {
 
-            solmu.Nodes.Add(alisolmu.Text);
+            TreeNode kopio = solmu.Nodes.Add(alisolmu.Text);
 
             if (alisolmu.Nodes.Count > 0) {
                 foreach (TreeNode anode in alisolmu.Nodes) {
-                    TulostaSolmu(alisolmu, anode);
+                    TulostaSolmu(kopio, anode);
                 }
             }
 
@@ -212,14 +217,14 @@ namespace Esimerkki5_6 {
 
             if (!solmu.Text.Contains(teksti)) {
                 hakuLaskuri++;
-                // Nodes that do not contain the text are gathered under tempTreeView's root.
-                tempTreeView.Nodes[0].Nodes.Add(solmu);
+                // Copies of the nodes that do not contain the text are gathered under
+                // tempTreeView's root.
+                tempTreeView.Nodes[0].Nodes.Add(solmu.Text);
             }
 
 
             if (!solmu.Text.Contains(teksti) && solmu.Nodes.Count > 0) {
                 foreach (TreeNode anode in solmu.Nodes) {
-                    solmu.Nodes.Add(anode);
                     PoistaKopioiSolmu(anode, teksti);
                 }
             }
@@ -271,7 +276,7 @@ namespace Esimerkki5_6 {
 
             if (solmu != null && solmu.Nodes.Count > 0) {
                 foreach (TreeNode anode in solmu.Nodes) {
-                    PoistaSolmu(anode, teksti);
+                    PoistaValittuSolmu(anode, teksti);
                 }
             }
 
@@ -331,6 +336,13 @@ namespace Esimerkki5_6 {
 
             solmuLaskuri = 0;
             hakemistoSisaltoLipuke.Text = hakemistoSisaltoLipukeTeksti;
+
+            // As with Enter, a missing path keeps the previous tree in view.
+            if (!Directory.Exists(hakemistoTekstikentta.Text)) {
+                ohjeLipuke.ForeColor = Color.Red;
+                ohjeLipuke.Text = hakemistoTekstikentta.Text + " ei ole olemassa!";
+                return;
+            }
            
             hakemistoTreeView.Nodes.Clear();
 
@@ -484,8 +496,6 @@ namespace Esimerkki5_6 {
 
             hakemistoTreeView.Nodes.Clear();
             hakemistoTreeView.Nodes.Add(kopioTreeView.Nodes[0].Text);
-
-            hakemistoTreeView.Nodes.Clear();
 
             KopioiValitutSolmut(kopioTreeView.Nodes[0], hakemistoTreeView.Nodes[0]);
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Windows.Forms;
@@ -22,8 +23,8 @@ namespace Esimerkki6_2
 
         /// <summary>
         /// Files are added before subfolders, each as its full path, and every subfolder is walked
-        /// recursively. An unreadable folder throws from GetFiles or GetDirectories and stops the
-        /// whole load.
+        /// recursively. An unreadable subfolder stays in the tree with nothing under it, and the
+        /// load goes on.
         /// </summary>
         private void TulostaHakemistonSisalto(TreeNode solmu, string polku)
         {
@@ -39,7 +40,13 @@ namespace Esimerkki6_2
             {
                 tn = new TreeNode(hakemisto);
                 solmu.Nodes.Add(tn);
-                TulostaHakemistonSisalto(tn, hakemisto);
+                try
+                {
+                    TulostaHakemistonSisalto(tn, hakemisto);
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
             }
         }
@@ -58,7 +65,8 @@ namespace Esimerkki6_2
 
         private void button1_Click(object sender, EventArgs e)
         {
-            this.Text = hakemistoTreeView.Nodes[2].FullPath;
+            // The listed folder is the only top-level node in hakemistoTreeView.
+            this.Text = hakemistoTreeView.Nodes[0].FullPath;
             this.Text += hakemistoTreeView.Tag;
         }
 
@@ -118,14 +126,13 @@ namespace Esimerkki6_2
         {
             if (e.Node.Checked)
             {
-                // A clone is added because a node can belong to only one tree. Contains compares
-                // against the new clone, so repeated ticks of the same node can add duplicate
-                // entries.
+                // A clone is added because a node can belong to only one tree. A node whose path
+                // is already copied is not copied again.
                 TreeNode solmu = (TreeNode)e.Node.Clone();
                 // The clone carries the checked state, so it is cleared here; otherwise the copy
                 // would show up ticked and a later delete search would drop it.
                 solmu.Checked = false;
-                if (!kopioTreeView.Nodes[0].Nodes.Contains(solmu))
+                if (!kopioTreeView.Nodes[0].Nodes.Cast<TreeNode>().Any(kopio => kopio.Text == solmu.Text))
                 {
                     kopioTreeView.Nodes[0].Nodes.Add(solmu);
                 }
@@ -135,12 +142,12 @@ namespace Esimerkki6_2
 
         private void TulostaSolmu(TreeNode solmu, TreeNode alisolmu)
         {
-            solmu.Nodes.Add(alisolmu.Text);
+            TreeNode kopio = solmu.Nodes.Add(alisolmu.Text);
             if (alisolmu.Nodes.Count > 0)
             {
                 foreach (TreeNode tn in alisolmu.Nodes)
                 {
-                    this.TulostaSolmu(alisolmu, tn);
+                    this.TulostaSolmu(kopio, tn);
                 }
             }
         }
@@ -197,13 +204,13 @@ namespace Esimerkki6_2
         private void PoistaKopioiSolmu(TreeNode solmu, string teksti)
         {
 
-            // Only nodes whose text lacks the search text are counted and moved into the first
+            // Only nodes whose text lacks the search text are counted and copied into the first
             // node of tempTreeView, and their children are visited only in that case, so a
             // matching node hides its whole subtree.
             if (!solmu.Text.Contains(teksti))
             {
                 hakuLaskuri++;
-                tempTreeView.Nodes[0].Nodes.Add(solmu);
+                tempTreeView.Nodes[0].Nodes.Add(solmu.Text);
 
             }
 
@@ -213,7 +220,6 @@ namespace Esimerkki6_2
 
                 foreach (TreeNode tn in solmu.Nodes)
                 {
-                    solmu.Nodes.Add(tn);
                     PoistaKopioiSolmu(tn, teksti);
                 }
             }
@@ -271,7 +277,7 @@ namespace Esimerkki6_2
             {
                 foreach (TreeNode tn in solmu.Nodes)
                 {
-                    PoistaSolmu(tn, teksti);
+                    PoistaValittuSolmu(tn, teksti);
                 }
             }
         }
@@ -348,6 +354,14 @@ namespace Esimerkki6_2
         {
             solmuLaskuri = 0;
             hakemistoSisaltoLipuke.Text = hakemistoSisaltoLipukeTeksti;
+
+            // As with Enter, a missing path leaves the existing tree as it was.
+            if (!Directory.Exists(hakemistoTekstikentta.Text))
+            {
+                ohjeLipuke.ForeColor = Color.Red;
+                ohjeLipuke.Text = hakemistoTekstikentta.Text + " ei ole olemassa!";
+                return;
+            }
 
             hakemistoTreeView.Nodes.Clear();
             TreeNode solmu = new TreeNode(hakemistoTekstikentta.Text);
