@@ -96,7 +96,7 @@ namespace Esimerkki9_4
         }
 
         // Pyyhinnän alustaminen
-        private void PyyhiPiirrusus(Bitmap piirrustusAlue)
+        private void PyyhiPiirrustus(Bitmap piirrustusAlue)
         {
             grafiikka = Graphics.FromImage(piirrustusAlue);
             // Clearing to the panel's own BackColor makes the wiped bitmap match the empty panel.
@@ -112,7 +112,7 @@ namespace Esimerkki9_4
             // Määritetään piirrustusalue paneelin mukaan
             piirrustusAlue = new Bitmap(piirrustusPaneeli.Width, piirrustusPaneeli.Height, PixelFormat.Format32bppRgb);
             // Pyyhitään paneeli
-            PyyhiPiirrusus(piirrustusAlue);
+            PyyhiPiirrustus(piirrustusAlue);
         }
 
         private void this_MouseMove(object sender, MouseEventArgs e)
@@ -130,15 +130,15 @@ namespace Esimerkki9_4
             if (e.Button == MouseButtons.Left)
             {
                 alustaVapaaPiirrustus(e, piirrustusAlue);
-                Graphics piirrustusPaneeli = this.piirrustusPaneeli.CreateGraphics();
-                piirrustusPaneeli.DrawImage(piirrustusAlue, 0, 0);
-                piirrustusPaneeli.Dispose();
+                Graphics paneelinGrafiikka = piirrustusPaneeli.CreateGraphics();
+                paneelinGrafiikka.DrawImage(piirrustusAlue, 0, 0);
+                paneelinGrafiikka.Dispose();
             }
         }
 
         private void pyyhiPainike_Click(object sender, EventArgs e)
         {
-            PyyhiPiirrusus(piirrustusAlue);
+            PyyhiPiirrustus(piirrustusAlue);
         }
 
         /// <summary>
@@ -147,8 +147,7 @@ namespace Esimerkki9_4
         /// </summary>
         private void piirrustusPaneeli_Paint(object sender, PaintEventArgs e)
         {
-            Graphics piirrustusPaneeli = e.Graphics;
-            piirrustusPaneeli.DrawImage(piirrustusAlue, 0, 0);
+            e.Graphics.DrawImage(piirrustusAlue, 0, 0);
         }
 
         private void avaaTekstikenttä_KeyPress(object sender, KeyPressEventArgs e)
