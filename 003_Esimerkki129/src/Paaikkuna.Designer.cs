@@ -61,7 +61,7 @@ namespace Esimerkki_12_9
             this.pNimiTekstikenttä = new System.Windows.Forms.TextBox();
             this.pIDTekstikenttä = new System.Windows.Forms.TextBox();
             this.pYHLipuke = new System.Windows.Forms.Label();
-            this.pNimiLomake = new System.Windows.Forms.Label();
+            this.pNimiLipuke = new System.Windows.Forms.Label();
             this.pIDLipuke = new System.Windows.Forms.Label();
             this.poistoOtsikkoLipuke = new System.Windows.Forms.Label();
             this.kauppaDataSet = new Esimerkki_12_9.KauppaDataSet();
@@ -339,7 +339,7 @@ namespace Esimerkki_12_9
             this.poistoVälilehti.Controls.Add(this.pNimiTekstikenttä);
             this.poistoVälilehti.Controls.Add(this.pIDTekstikenttä);
             this.poistoVälilehti.Controls.Add(this.pYHLipuke);
-            this.poistoVälilehti.Controls.Add(this.pNimiLomake);
+            this.poistoVälilehti.Controls.Add(this.pNimiLipuke);
             this.poistoVälilehti.Controls.Add(this.pIDLipuke);
             this.poistoVälilehti.Controls.Add(this.poistoOtsikkoLipuke);
             this.poistoVälilehti.Location = new System.Drawing.Point(4, 25);
@@ -402,14 +402,14 @@ namespace Esimerkki_12_9
             this.pYHLipuke.TabIndex = 6;
             this.pYHLipuke.Text = "Yksikköhinta";
             // 
-            // pNimiLomake
+            // pNimiLipuke
             // 
-            this.pNimiLomake.AutoSize = true;
-            this.pNimiLomake.Location = new System.Drawing.Point(102, 100);
-            this.pNimiLomake.Name = "pNimiLomake";
-            this.pNimiLomake.Size = new System.Drawing.Size(27, 13);
-            this.pNimiLomake.TabIndex = 4;
-            this.pNimiLomake.Text = "Nimi";
+            this.pNimiLipuke.AutoSize = true;
+            this.pNimiLipuke.Location = new System.Drawing.Point(102, 100);
+            this.pNimiLipuke.Name = "pNimiLipuke";
+            this.pNimiLipuke.Size = new System.Drawing.Size(27, 13);
+            this.pNimiLipuke.TabIndex = 4;
+            this.pNimiLipuke.Text = "Nimi";
             // 
             // pIDLipuke
             // 
@@ -501,7 +501,7 @@ namespace Esimerkki_12_9
         private System.Windows.Forms.TextBox pNimiTekstikenttä;
         private System.Windows.Forms.TextBox pIDTekstikenttä;
         private System.Windows.Forms.Label pYHLipuke;
-        private System.Windows.Forms.Label pNimiLomake;
+        private System.Windows.Forms.Label pNimiLipuke;
         private System.Windows.Forms.Label pIDLipuke;
         private System.Windows.Forms.Label poistoOtsikkoLipuke;
 

@@ -270,7 +270,7 @@ namespace Esimerkki_12_9
         /// <param name="idTekstikenttä">ID tekstikenttä</param>
         /// <param name="nimiTekstikenttä">Nimi tekstikenttä</param>
         /// <param name="yhTekstikenttä">Yksikköhinta tekstikenttä</param>
-        private void HaeTiedo
+        private void HaeTiedot
             (TextBox idTekstikenttä, TextBox nimiTekstikenttä, TextBox yhTekstikenttä)
         {
            
@@ -336,14 +336,14 @@ namespace Esimerkki_12_9
                 komento.Parameters.AddWithValue("@id", pIDTekstikenttä.Text);
 
                 //Määritellään parametrit ja arvot
-                object[] paramters = { pIDTekstikenttä.Text, pNimiTekstikenttä.Text, pYHTekstikenttä.Text };
+                object[] parametrit = { pIDTekstikenttä.Text, pNimiTekstikenttä.Text, pYHTekstikenttä.Text };
                 // The row is loaded as Unchanged first so that Delete marks it Deleted instead of
                 // simply dropping a newly added row.
                 KauppaDataSet.TuotteetRow kauppaRivi;
 
                 //Etsitään rivi tietojoukossa
                 kauppaRivi =
-                    (KauppaDataSet.TuotteetRow)kauppaDataSet.Tuotteet.LoadDataRow(paramters,
+                    (KauppaDataSet.TuotteetRow)kauppaDataSet.Tuotteet.LoadDataRow(parametrit,
                     true);
                               
                 //Poistetaan rivi
