@@ -35,7 +35,7 @@ namespace Ohjelmat.Tests
                 sana.Text = "Meri";
                 merkitys.Text = "Ocean";
                 lisaa.PerformClick();
-                Assert.Equal("Meri on jo sanakirjassa!", Lomake.Osa<Label>(ikkuna, "infoPainike").Text);
+                Assert.Equal("Meri on jo sanakirjassa!", Lomake.Osa<Label>(ikkuna, "infoLipuke").Text);
 
                 sana.Text = "Tähti";
                 merkitys.Text = "";

@@ -17,7 +17,7 @@ namespace Esimerkki5_3
 		private TextBox merkitysTekstikentta;
 		private Button lisaaSanapariPainike;
 		private Label ohjeLipuke;
-		private Label infoPainike;
+		private Label infoLipuke;
 		private SanaKirja sanaKirja;
 
 		private System.ComponentModel.IContainer components = null;
@@ -48,7 +48,7 @@ namespace Esimerkki5_3
 			this.merkitysTekstikentta = new TextBox();
 			this.lisaaSanapariPainike = new Button();
 			this.ohjeLipuke = new Label();
-			this.infoPainike = new Label();
+			this.infoLipuke = new Label();
             
 			this.SuspendLayout();
 
@@ -123,17 +123,17 @@ namespace Esimerkki5_3
 			this.ohjeLipuke.TabIndex = 4;
 			this.ohjeLipuke.Text = "Lisää uusi sanapari...";
 
-			this.infoPainike.AutoSize = true;
-			this.infoPainike.Location = new System.Drawing.Point(40, 165);
-			this.infoPainike.Name = "infoPainike";
-			this.infoPainike.Size = new System.Drawing.Size(0, 13);
-			this.infoPainike.TabIndex = 10;
+			this.infoLipuke.AutoSize = true;
+			this.infoLipuke.Location = new System.Drawing.Point(40, 165);
+			this.infoLipuke.Name = "infoLipuke";
+			this.infoLipuke.Size = new System.Drawing.Size(0, 13);
+			this.infoLipuke.TabIndex = 10;
 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = AutoScaleMode.Font;
 			this.BackColor = System.Drawing.SystemColors.ActiveCaption;
 			this.ClientSize = new System.Drawing.Size(357, 244);
-			this.Controls.Add(this.infoPainike);
+			this.Controls.Add(this.infoLipuke);
 			this.Controls.Add(this.ohjeLipuke);
 			this.Controls.Add(this.lisaaSanapariPainike);
 			this.Controls.Add(this.merkitysTekstikentta);
@@ -182,12 +182,12 @@ namespace Esimerkki5_3
 				if (sanaKirja.Merkitys(sanaTekstikentta.Text) == null)
 				{
 					sanaKirja.lisaaSanapari(sanaTekstikentta.Text, merkitysTekstikentta.Text); // Sanapari lisätään
-					infoPainike.Text = ""; // Aiempi ilmoitus poistuu
+					infoLipuke.Text = ""; // Aiempi ilmoitus poistuu
 				}
 				else
 				{
-					infoPainike.ForeColor = System.Drawing.Color.Yellow;
-					infoPainike.Text = (sanaTekstikentta.Text + " on jo sanakirjassa!");
+					infoLipuke.ForeColor = System.Drawing.Color.Yellow;
+					infoLipuke.Text = (sanaTekstikentta.Text + " on jo sanakirjassa!");
 				}
 			}
 			// Sanat builds a new array on each call, so assigning it again rebinds the list to
