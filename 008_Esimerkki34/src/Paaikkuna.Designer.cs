@@ -34,7 +34,7 @@ namespace Esimerkki3_4
             this.kirjautumisPainike = new System.Windows.Forms.Button();
             this.salasanaTekstikentta = new System.Windows.Forms.TextBox();
             this.palauteLipuke = new System.Windows.Forms.Label();
-            this.kirjautumusLipuke = new System.Windows.Forms.Label();
+            this.kirjautumisLipuke = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // tunnusLipuke
@@ -108,24 +108,24 @@ namespace Esimerkki3_4
             this.palauteLipuke.MouseDown += new System.Windows.Forms.MouseEventHandler(this.palauteLipuke_MouseDown);
             this.palauteLipuke.MouseHover += new System.EventHandler(this.palauteLipuke_MouseHover);
             // 
-            // kirjautumusLipuke
+            // kirjautumisLipuke
             // 
-            this.kirjautumusLipuke.AutoSize = true;
-            this.kirjautumusLipuke.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.kirjautumusLipuke.Font = new System.Drawing.Font("Arabic Typesetting", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.kirjautumusLipuke.Location = new System.Drawing.Point(151, 20);
-            this.kirjautumusLipuke.Name = "kirjautumusLipuke";
-            this.kirjautumusLipuke.Size = new System.Drawing.Size(131, 26);
-            this.kirjautumusLipuke.TabIndex = 0;
-            this.kirjautumusLipuke.Text = "Kirjautumislomake";
-            this.kirjautumusLipuke.Click += new System.EventHandler(this.kirjautumusLipuke_Click);
+            this.kirjautumisLipuke.AutoSize = true;
+            this.kirjautumisLipuke.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.kirjautumisLipuke.Font = new System.Drawing.Font("Arabic Typesetting", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.kirjautumisLipuke.Location = new System.Drawing.Point(151, 20);
+            this.kirjautumisLipuke.Name = "kirjautumisLipuke";
+            this.kirjautumisLipuke.Size = new System.Drawing.Size(131, 26);
+            this.kirjautumisLipuke.TabIndex = 0;
+            this.kirjautumisLipuke.Text = "Kirjautumislomake";
+            this.kirjautumisLipuke.Click += new System.EventHandler(this.kirjautumisLipuke_Click);
             // 
             // Paaikkuna
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(429, 183);
-            this.Controls.Add(this.kirjautumusLipuke);
+            this.Controls.Add(this.kirjautumisLipuke);
             this.Controls.Add(this.palauteLipuke);
             this.Controls.Add(this.salasanaTekstikentta);
             this.Controls.Add(this.kirjautumisPainike);
@@ -149,6 +149,6 @@ namespace Esimerkki3_4
         private System.Windows.Forms.Button kirjautumisPainike;
         private System.Windows.Forms.TextBox salasanaTekstikentta;
         private System.Windows.Forms.Label palauteLipuke;
-        private System.Windows.Forms.Label kirjautumusLipuke;
+        private System.Windows.Forms.Label kirjautumisLipuke;
     }
 }

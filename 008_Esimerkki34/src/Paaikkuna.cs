@@ -98,7 +98,7 @@ namespace Esimerkki3_4
             palauteLipuke.Font = new Font(new FontFamily("Tahoma"), fonttiKoko);
         }
 
-        private void kirjautumusLipuke_Click(object sender, EventArgs e)
+        private void kirjautumisLipuke_Click(object sender, EventArgs e)
         {
 
         }
