@@ -19,10 +19,10 @@ namespace Esimerkki8_1
     private void kalenteri_DateChanged(object sender, DateRangeEventArgs e)
     {
         valittuPaivamaara.Text = kalenteri.SelectionStart + "--" + kalenteri.SelectionEnd;
-        DateTime kalenterinPvm1 = kalenteri.SelectionStart;
+        DateTime kalenterinPvm = kalenteri.SelectionStart;
         // Only the start of the selected range is compared. Value.Date drops the picker's time of
         // day, so the dates match whatever time is picked.
-        if (kalenterinPvm1.Equals(paivamaaraValistin.Value.Date))
+        if (kalenterinPvm.Equals(paivamaaraValistin.Value.Date))
         {
             MessageBox.Show("Päivämäärät ovat samat", "Ilmoitus",
                        MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
