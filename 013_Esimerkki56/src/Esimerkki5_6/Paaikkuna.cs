@@ -52,10 +52,9 @@ namespace Esimerkki5_6 {
              tempTreeView.Nodes.Add("X");
 
             
-            TreeNode anode = new TreeNode(@"\");
             // The root "\" gives kopioTreeView a Nodes[0] from the start; the checking and search
             // handlers index it without testing.
-            kopioTreeView.Nodes.Add(anode.Text);
+            kopioTreeView.Nodes.Add(@"\");
         }
 
         private void button1_Click(object sender, EventArgs e) {

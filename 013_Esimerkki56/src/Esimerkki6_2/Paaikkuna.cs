@@ -59,8 +59,7 @@ namespace Esimerkki6_2
         {
             tempTreeView = new TreeView();
             tempTreeView.Nodes.Add("X");
-            TreeNode solmu = new TreeNode("\\");
-            kopioTreeView.Nodes.Add(solmu.Text);
+            kopioTreeView.Nodes.Add("\\");
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -164,7 +163,7 @@ namespace Esimerkki6_2
         }
         private bool EtsiEka(TreeNode solmu, string teksti)
         {
-            bool bb = false;
+            bool loytyi = false;
             if (solmu.Text.Contains(teksti))
             {
                 // hakuLaskuri is not reset here; hakuPainike_Click sets it to zero before each
@@ -174,7 +173,7 @@ namespace Esimerkki6_2
                 // TopNode is set on every hit, so the view ends up scrolled to the last match
                 // found in depth-first order.
                 kopioTreeView.TopNode = solmu;
-                bb = true;
+                loytyi = true;
             }
 
             if (solmu.Nodes.Count > 0)
@@ -184,7 +183,7 @@ namespace Esimerkki6_2
                     EtsiSolmu(tn, teksti);
                 }
             }
-            return bb;
+            return loytyi;
         }
         private void EtsiSolmu(TreeNode solmu, string teksti)
         {
@@ -235,7 +234,7 @@ namespace Esimerkki6_2
             TreeNode solmuNext = null;
             if (solmu != null && solmu.NextNode != null)
             {
-                solmuNext = (TreeNode)solmu.NextNode;
+                solmuNext = solmu.NextNode;
             }
             if (solmu != null && solmu.Text.Contains(teksti))
             {
@@ -436,15 +435,14 @@ namespace Esimerkki6_2
 
         TreeNode iterate(TreeNode tn1, TreeNode tn2)
         {
-            TreeNode tn; TreeNode tmp_tn = new TreeNode(tn1.Text);
+            TreeNode tmp_tn = new TreeNode(tn1.Text);
 
             foreach (TreeNode child in tn1.Nodes)
             {
-                tn = (TreeNode)child;
-                tmp_tn.Nodes.Add(tn.Text);
-                foreach (TreeNode child_divs in tn.Nodes)
+                tmp_tn.Nodes.Add(child.Text);
+                foreach (TreeNode grandchild in child.Nodes)
                 {
-                    iterate(child_divs, tn2);
+                    iterate(grandchild, tn2);
                 }
             }
             tn2.Nodes.Add(tmp_tn.Text);
@@ -468,39 +466,38 @@ namespace Esimerkki6_2
         /// </summary>
         private TreeNode PoistaValitutSolmut(TreeNode solmu)
         {
-            TreeNode t1 = new TreeNode(solmu.Text);
+            TreeNode kopio = new TreeNode(solmu.Text);
             foreach (TreeNode tn in solmu.Nodes)
             {
                 if (!tn.Checked)
                 {
-                    solmu = tn;
-                    t1.Nodes.Add(PoistaValitutSolmut(solmu));
+                    kopio.Nodes.Add(PoistaValitutSolmut(tn));
                 }
             }
-            return t1;
+            return kopio;
         }
-        private void KopioiValitutSolmutx(TreeNode tn1, TreeNode tn2)
+        private void KopioiValitutSolmut(TreeNode tn1, TreeNode tn2)
         {
-            TreeNode tn = null;
-            TreeNode tn21 = null;
-            TreeNode tn3 = null;
-            tn = new TreeNode(tn1.Text);
+            TreeNode aNode = null;
+            TreeNode bNode = null;
+            TreeNode cNode = null;
+            aNode = new TreeNode(tn1.Text);
 
-            foreach (TreeNode tn2n in tn1.Nodes)
+            foreach (TreeNode anode in tn1.Nodes)
             {
-                tn21 = new TreeNode(tn2n.Text);
-                foreach (TreeNode tn3n in tn2n.Nodes)
+                bNode = new TreeNode(anode.Text);
+                foreach (TreeNode bnode in anode.Nodes)
                 {
-                    tn3 = new TreeNode(tn3n.Text);
-                    foreach (TreeNode tn4 in tn3n.Nodes)
+                    cNode = new TreeNode(bnode.Text);
+                    foreach (TreeNode cnode in bnode.Nodes)
                     {
-                        tn3.Nodes.Add(tn4.Text);
+                        cNode.Nodes.Add(cnode.Text);
                     }
-                    tn21.Nodes.Add((TreeNode)tn3.Clone());
+                    bNode.Nodes.Add((TreeNode)cNode.Clone());
                 }
-                tn.Nodes.Add((TreeNode)tn21.Clone());
+                aNode.Nodes.Add((TreeNode)bNode.Clone());
             }
-            tn2.Nodes.Add((TreeNode)tn.Clone());
+            tn2.Nodes.Add((TreeNode)aNode.Clone());
         }
 
 
