@@ -89,9 +89,8 @@ namespace Esimerkki5_5
             if (nousevaLajittelu == true) nousevaLajittelu = false; else nousevaLajittelu = true;
             ListViewItem[] itemArray = new ListViewItem[talotListView.Items.Count];
             talotListView.Items.CopyTo(itemArray, 0);
-            string sortCriteria = talotListView.Columns[e.Column].Text;
             // Talo.CompareTo reads this static field, so it must be set before Array.Sort runs.
-            Talo.lajitteluKriteeri = sortCriteria;
+            Talo.lajitteluKriteeri = talotListView.Columns[e.Column].Text;
 
             // Array.Sort uses each item's IComparable, so every item must be a Talo. The
             // descending branch sorts by the clicked column and then reverses.
@@ -111,9 +110,9 @@ namespace Esimerkki5_5
             // Checkboxes are turned off before the view changes, because ListView does not allow
             // checkboxes in Tile view.
             talotListView.CheckBoxes = false;
-            View addressListViewView = (View)nakymaPudotusValikko.SelectedItem;
-            talotListView.View = addressListViewView;
-            if (!addressListViewView.Equals(View.Tile)) 
+            View valittuNakyma = (View)nakymaPudotusValikko.SelectedItem;
+            talotListView.View = valittuNakyma;
+            if (!valittuNakyma.Equals(View.Tile)) 
 			{
 				talotListView.CheckBoxes = true;
 			}
