@@ -96,7 +96,7 @@ namespace Ohjelmat.Tests
                 ListView talot = Lomake.Osa<ListView>(ikkuna, "talotListView");
                 Assert.Equal(3, talot.LargeImageList.Images.Count);
                 foreach (var lipuke in new[] { Tuple.Create("tileLabel", View.Tile), Tuple.Create("detailsLabel", View.Details),
-                    Tuple.Create("largeIconLable", View.LargeIcon), Tuple.Create("smallIconLabel", View.SmallIcon), Tuple.Create("listLabel", View.List) })
+                    Tuple.Create("largeIconLabel", View.LargeIcon), Tuple.Create("smallIconLabel", View.SmallIcon), Tuple.Create("listLabel", View.List) })
                 {
                     Lomake.Nosta(Lomake.Osa<Label>(ikkuna, lipuke.Item1), "Click", EventArgs.Empty);
                     Assert.Equal(lipuke.Item2, talot.View);

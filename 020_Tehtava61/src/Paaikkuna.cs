@@ -7,13 +7,13 @@ namespace Tehtava6_1
 {
 	public class Paaikkuna : Form
 	{
-		private int           i;
+		private int           nakymaIndeksi;
 		private IContainer    components;
 		private ListView      talotListView;
 		private Label         valitutTalotHintaLipuke;
 		private Label         detailsLabel;
 		private Label         label2;
-		private Label         largeIconLable;
+		private Label         largeIconLabel;
 		private Label         smallIconLabel;
 		private Label         listLabel;
 		private Label         tileLabel;
@@ -77,8 +77,7 @@ namespace Tehtava6_1
 
 			// The header text becomes the sort key, so column names must match the strings
 			// Talo.CompareTo checks for.
-			string lajitteluKriteeri = talotListView.Columns[e.Column].Text;
-			Talo.lajitteluKriteeri = lajitteluKriteeri;
+			Talo.lajitteluKriteeri = talotListView.Columns[e.Column].Text;
 			
 			// The flag is flipped first, so the first click sorts in descending order. Sorting uses
 			// Talo.CompareTo, which needs every item to be a Talo; descending reverses the sorted
@@ -101,11 +100,11 @@ namespace Tehtava6_1
 		{
 			// Walks through all five views on successive double-clicks; after index 4, it wraps
 			// back to Details.
-			if(i > nakymat.Length - 1)
-				i = 0;
+			if(nakymaIndeksi > nakymat.Length - 1)
+				nakymaIndeksi = 0;
 			
-			talotListView.View = (View)nakymat[i];
-			i++;
+			talotListView.View = (View)nakymat[nakymaIndeksi];
+			nakymaIndeksi++;
 
 		}
 
@@ -117,7 +116,7 @@ namespace Tehtava6_1
 			talotListView.View = View.Details;
 		}
 
-		private void largeIconLable_Click(object sender, EventArgs e)
+		private void largeIconLabel_Click(object sender, EventArgs e)
 		{
 			talotListView.View = View.LargeIcon;
 		}
@@ -151,7 +150,7 @@ namespace Tehtava6_1
 			this.valitutTalotHintaLipuke = new Label();
 			this.detailsLabel            = new Label();
 			this.label2                  = new Label();
-			this.largeIconLable          = new Label();
+			this.largeIconLabel          = new Label();
 			this.smallIconLabel          = new Label();
 			this.listLabel               = new Label();
 			this.tileLabel               = new Label();
@@ -202,14 +201,14 @@ namespace Tehtava6_1
 			this.label2.TabIndex = 9;
 			this.label2.Text = "Views:";
 
-			// largeIconLable
-			this.largeIconLable.AutoSize = true;
-			this.largeIconLable.Location = new Point(188, 30);
-			this.largeIconLable.Name = "largeIconLable";
-			this.largeIconLable.Size = new Size(58, 13);
-			this.largeIconLable.TabIndex = 10;
-			this.largeIconLable.Text = "Large Icon";
-			this.largeIconLable.Click += new EventHandler(this.largeIconLable_Click);
+			// largeIconLabel
+			this.largeIconLabel.AutoSize = true;
+			this.largeIconLabel.Location = new Point(188, 30);
+			this.largeIconLabel.Name = "largeIconLabel";
+			this.largeIconLabel.Size = new Size(58, 13);
+			this.largeIconLabel.TabIndex = 10;
+			this.largeIconLabel.Text = "Large Icon";
+			this.largeIconLabel.Click += new EventHandler(this.largeIconLabel_Click);
 
 			// smallIconLabel
 			this.smallIconLabel.AutoSize = true;
@@ -246,7 +245,7 @@ namespace Tehtava6_1
 			this.Controls.Add(this.tileLabel);
 			this.Controls.Add(this.listLabel);
 			this.Controls.Add(this.smallIconLabel);
-			this.Controls.Add(this.largeIconLable);
+			this.Controls.Add(this.largeIconLabel);
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.detailsLabel);
 			this.Controls.Add(this.valitutTalotHintaLipuke);
