@@ -29,14 +29,14 @@ namespace Tehtava5_2
         {
             
             char[] erotinmerkki = new char[] {','};
-            String[] v = nimiTekstikentta.Text.Split(erotinmerkki);
+            String[] osat = nimiTekstikentta.Text.Split(erotinmerkki);
 
             // Text with fewer than two commas, an id or salary that is not a number, or an id
             // outside Int16, -32768 to 32767, is refused; the text is listed only after it is read.
-            Tyontekija btk;
+            Tyontekija uusiHenkilo;
             try
             {
-                btk = new Tyontekija(v[0], Convert.ToInt16(v[1]), Convert.ToDouble(v[2]));
+                uusiHenkilo = new Tyontekija(osat[0], Convert.ToInt16(osat[1]), Convert.ToDouble(osat[2]));
             }
             catch (Exception)
             {
@@ -52,7 +52,7 @@ namespace Tehtava5_2
 
             // The echo shows the parts of this entry: "Ann,5,2000" gives "Ann 5 2000 ".
             palauteLipuke.Text = "";
-            foreach (String s in v)
+            foreach (String s in osat)
             {
                 palauteLipuke.Text += s + " ";
             }

@@ -36,14 +36,14 @@ namespace Tehtava5_5
             char[] erotinmerkit = {','};
             // Input needs at least three comma-separated fields; extra fields are ignored. A comma
             // cannot serve as the salary's decimal mark because it splits fields.
-            string[] jakaja = nimiTekstikentta.Text.Split(erotinmerkit);
+            string[] osat = nimiTekstikentta.Text.Split(erotinmerkit);
 
             // Convert.ToInt16 limits the id to -32768..32767. Too few fields, or an id or salary
             // that is not a number, is refused.
             Tyontekija uusiHenkilo;
             try
             {
-                uusiHenkilo = new Tyontekija(jakaja[0], Convert.ToInt16(jakaja[1]), Convert.ToDouble(jakaja[2]));
+                uusiHenkilo = new Tyontekija(osat[0], Convert.ToInt16(osat[1]), Convert.ToDouble(osat[2]));
             }
             catch (Exception)
             {
